@@ -2,6 +2,152 @@ namespace Dordaren.Cms.Silverlight.CmsService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="", ConfigurationName="CmsService.CmsService")]
+    public interface CmsService {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:CmsService/GetFolders", ReplyAction="urn:CmsService/GetFoldersResponse")]
+        System.IAsyncResult BeginGetFolders(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.FolderDto> EndGetFolders(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:CmsService/GetWebPagesByFolderId", ReplyAction="urn:CmsService/GetWebPagesByFolderIdResponse")]
+        System.IAsyncResult BeginGetWebPagesByFolderId(int folderId, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.WebPageDto> EndGetWebPagesByFolderId(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:CmsService/GetWebPageById", ReplyAction="urn:CmsService/GetWebPageByIdResponse")]
+        System.IAsyncResult BeginGetWebPageById(int webPageId, System.AsyncCallback callback, object asyncState);
+        
+        Dordaren.Cms.Silverlight.CmsService.WebPageDto EndGetWebPageById(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:CmsService/GetLinksByFolderId", ReplyAction="urn:CmsService/GetLinksByFolderIdResponse")]
+        System.IAsyncResult BeginGetLinksByFolderId(int folderId, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.LinkDto> EndGetLinksByFolderId(System.IAsyncResult result);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FolderDto", Namespace="http://schemas.datacontract.org/2004/07/Dordaren.Cms")]
+    public partial class FolderDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebPageDto", Namespace="http://schemas.datacontract.org/2004/07/Dordaren.Cms")]
+    public partial class WebPageDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FolderId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Content { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LinkDto", Namespace="http://schemas.datacontract.org/2004/07/Dordaren.Cms")]
+    public partial class LinkDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FolderId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Url { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetFoldersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFoldersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.FolderDto> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.FolderDto>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetWebPagesByFolderIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetWebPagesByFolderIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.WebPageDto> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.WebPageDto>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetWebPageByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetWebPageByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Dordaren.Cms.Silverlight.CmsService.WebPageDto Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Dordaren.Cms.Silverlight.CmsService.WebPageDto)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetLinksByFolderIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetLinksByFolderIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.LinkDto> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<Dordaren.Cms.Silverlight.CmsService.LinkDto>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CmsServiceClient : System.ServiceModel.ClientBase<Dordaren.Cms.Silverlight.CmsService.CmsService>, Dordaren.Cms.Silverlight.CmsService.CmsService {
         
